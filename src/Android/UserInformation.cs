@@ -413,21 +413,21 @@ namespace Com.Dorvelin.Android
 		static void n_SetUserGender_Lcom_dorvelin_DorveLinUserGender_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Dorvelin.Android.UserInformation __this = global::Java.Lang.Object.GetObject<global::Com.Dorvelin.Android.UserInformation> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Dorvelin.Android.DorveLinUserGender p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvelin.Android.DorveLinUserGender> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Dorvelin.DorveLinUserGender p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvelin.DorveLinUserGender> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.UserGender = p0;
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvelin.android']/class[@name='UserInformation']/method[@name='getUserGender' and count(parameter)=0]"
-		public virtual unsafe global::Com.Dorvelin.Android.DorveLinUserGender UserGender {
+		public virtual unsafe global::Com.Dorvelin.DorveLinUserGender UserGender {
 			[Register ("getUserGender", "()Lcom/dorvelin/DorveLinUserGender;", "GetGetUserGenderHandler")]
 			get {
 				if (id_getUserGender == IntPtr.Zero)
 					id_getUserGender = JNIEnv.GetMethodID (class_ref, "getUserGender", "()Lcom/dorvelin/DorveLinUserGender;");
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Dorvelin.Android.DorveLinUserGender> (JNIEnv.CallObjectMethod  (Handle, id_getUserGender), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Dorvelin.DorveLinUserGender> (JNIEnv.CallObjectMethod  (Handle, id_getUserGender), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Dorvelin.Android.DorveLinUserGender> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_getUserGender), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Dorvelin.DorveLinUserGender> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_getUserGender), JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setUserGender", "(Lcom/dorvelin/DorveLinUserGender;)V", "GetSetUserGender_Lcom_dorvelin_DorveLinUserGender_Handler")]
 			set {

@@ -6,7 +6,7 @@ namespace Com.Dorvelin.Client
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvelin.client']/class[@name='SessionClientListener']"
 	[global::Android.Runtime.Register ("com/dorvelin/client/SessionClientListener", DoNotGenerateAcw=true)]
-	public class SessionClientListener : global::Java.Lang.Object, global::Com.Dorvelin.IDorveLinClientListener {
+	public class SessionClientListener : global::Java.Lang.Object, global::Com.Dorvelin.Client.IDorveLinClientListener {
 		/// <summary>
 		/// Cached JNI class handle for the Java listener class; filled on first use of class_ref
 		/// and reused afterwards.

@@ -92,7 +92,7 @@ namespace Com.Dorvelin.Ads.Fullscreen
 		}
 
 		[Register ("layout")]
-		public Android.Widget.RelativeLayout Layout {
+		public global::Android.Widget.RelativeLayout Layout {
 			get {
 				if (layout_jfieldId == IntPtr.Zero)
 					layout_jfieldId = JNIEnv.GetFieldID (class_ref, "layout", "Landroid/widget/RelativeLayout;");
@@ -109,7 +109,7 @@ namespace Com.Dorvelin.Ads.Fullscreen
 		}
 
 		[Register ("progressBar")]
-		public Android.Widget.ProgressBar ProgressBar {
+		public global::Android.Widget.ProgressBar ProgressBar {
 			get {
 				if (progressBar_jfieldId == IntPtr.Zero)
 					progressBar_jfieldId = JNIEnv.GetFieldID (class_ref, "progressBar", "Landroid/widget/ProgressBar;");

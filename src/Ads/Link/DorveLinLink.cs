@@ -1,7 +1,5 @@
 using Android.App;
-using Android.Content;
 using Android.Hardware;
-using Android.OS;
 using Android.Views;
 using System;
 using Java.Lang;

@@ -5,13 +5,8 @@ using Android.Views;
 using Com.Dorvelin.Client;
 using Com.Dorvelin.Ads.Internal;
 using Android.App;
-using Android.Content;
-using Android.Content.Res;
-using Android.Media;
-using Android.OS;
 
 using Android.Views.Animations;
-using Android.Graphics.Drawables;
 
 namespace Com.Dorvelin.Ads.Banner.Client
 {
