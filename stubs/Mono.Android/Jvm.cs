@@ -255,7 +255,7 @@ namespace Android.Runtime {
 		}
 	}
 
-	public class JavaProxy : DispatchProxy {
+	class JavaProxy : DispatchProxy {
 		protected override object Invoke (MethodInfo targetMethod, object[] args) => Jvm.CallManaged (this, targetMethod, args);
 	}
 }

@@ -57,6 +57,7 @@ namespace JaldeVel.Tests {
 			Assert.Contains ("1.9", log);
 			Assert.Contains ("App id app-settings, parallax mode ENABLED, testing mode ENABLED, timeout 7 s", log);
 			session.ParallaxMode = DorveLinParallaxMode.ValueOf ("DISABLED");
+			session.TestingMode = DorveLinTestingMode.ValueOf ("DISABLED");
 		}
 
 		[Fact]
