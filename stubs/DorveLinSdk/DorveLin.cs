@@ -25,30 +25,30 @@ namespace com.dorvelin {
 	}
 
 	public sealed class DorveLinParallaxMode : java.lang.Enum {
-		public static DorveLinParallaxMode DISABLED = new DorveLinParallaxMode ("DISABLED", 0);
-		public static DorveLinParallaxMode ENABLED = new DorveLinParallaxMode ("ENABLED", 1);
+		public static DorveLinParallaxMode DISABLED = new DorveLinParallaxMode ("DISABLED");
+		public static DorveLinParallaxMode ENABLED = new DorveLinParallaxMode ("ENABLED");
 
-		DorveLinParallaxMode (string name, int ordinal) : base (name, ordinal) {}
+		DorveLinParallaxMode (string name) : base (name) {}
 
 		public static DorveLinParallaxMode[] values () => new [] { DISABLED, ENABLED };
 		public static DorveLinParallaxMode valueOf (string name) => valueOf (values (), name);
 	}
 
 	public sealed class DorveLinTestingMode : java.lang.Enum {
-		public static DorveLinTestingMode DISABLED = new DorveLinTestingMode ("DISABLED", 0);
-		public static DorveLinTestingMode ENABLED = new DorveLinTestingMode ("ENABLED", 1);
+		public static DorveLinTestingMode DISABLED = new DorveLinTestingMode ("DISABLED");
+		public static DorveLinTestingMode ENABLED = new DorveLinTestingMode ("ENABLED");
 
-		DorveLinTestingMode (string name, int ordinal) : base (name, ordinal) {}
+		DorveLinTestingMode (string name) : base (name) {}
 
 		public static DorveLinTestingMode[] values () => new [] { DISABLED, ENABLED };
 		public static DorveLinTestingMode valueOf (string name) => valueOf (values (), name);
 	}
 
 	public sealed class DorveLinUserGender : java.lang.Enum {
-		public static DorveLinUserGender MALE = new DorveLinUserGender ("MALE", 0);
-		public static DorveLinUserGender FEMALE = new DorveLinUserGender ("FEMALE", 1);
+		public static DorveLinUserGender MALE = new DorveLinUserGender ("MALE");
+		public static DorveLinUserGender FEMALE = new DorveLinUserGender ("FEMALE");
 
-		DorveLinUserGender (string name, int ordinal) : base (name, ordinal) {}
+		DorveLinUserGender (string name) : base (name) {}
 
 		public static DorveLinUserGender[] values () => new [] { MALE, FEMALE };
 		public static DorveLinUserGender valueOf (string name) => valueOf (values (), name);

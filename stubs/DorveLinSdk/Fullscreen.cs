@@ -69,9 +69,7 @@ namespace com.dorvelin.ads.fullscreen {
 				isParallaxEnabled = DorveLinClient.getInstance ().getParallaxMode () == DorveLinParallaxMode.ENABLED,
 			};
 			if (data.isHtmlFullscreen () || data.isDspFullscreen ()) {
-				var web = new WebView ();
-				web.loadUrl (data.getHtmlAdUrl () ?? data.getDspUrl ());
-				activity.layout.addView (web);
+				activity.layout.addView (new WebView ());
 				activity.addProgressBar ();
 			} else {
 				var view = new FullscreenStatic (activity, data, new FullscreenClickListener (activity), activity.isParallaxEnabled, 1);
@@ -227,13 +225,11 @@ namespace com.dorvelin.ads.fullscreen.@internal {
 	public class FullscreenStatic : RelativeLayout, FullscreenView {
 		readonly FullscreenData data;
 		readonly bool parallax;
-		internal readonly Bitmap image;
-		internal readonly FullscreenClickListener clickListener;
+		readonly Bitmap image;
 
 		public FullscreenStatic (Activity activity, FullscreenData data, FullscreenClickListener clickListener, bool parallax, int orientation)
 		{
 			this.data = data;
-			this.clickListener = clickListener;
 			this.parallax = parallax;
 			image = data.getAdImage (orientation);
 		}

@@ -17,15 +17,15 @@ namespace com.dorvelin.ads.@internal {
 	}
 
 	public sealed class AdState : java.lang.Enum {
-		public static AdState CREATED = new AdState ("CREATED", 0);
-		public static AdState LOADING = new AdState ("LOADING", 1);
-		public static AdState LOADED = new AdState ("LOADED", 2);
-		public static AdState DISPLAYED = new AdState ("DISPLAYED", 3);
-		public static AdState CLICKED = new AdState ("CLICKED", 4);
-		public static AdState HIDDEN = new AdState ("HIDDEN", 5);
-		public static AdState CLOSED = new AdState ("CLOSED", 6);
+		public static AdState CREATED = new AdState ("CREATED");
+		public static AdState LOADING = new AdState ("LOADING");
+		public static AdState LOADED = new AdState ("LOADED");
+		public static AdState DISPLAYED = new AdState ("DISPLAYED");
+		public static AdState CLICKED = new AdState ("CLICKED");
+		public static AdState HIDDEN = new AdState ("HIDDEN");
+		public static AdState CLOSED = new AdState ("CLOSED");
 
-		AdState (string name, int ordinal) : base (name, ordinal) {}
+		AdState (string name) : base (name) {}
 
 		public static AdState[] values () => new [] { CREATED, LOADING, LOADED, DISPLAYED, CLICKED, HIDDEN, CLOSED };
 		public static AdState valueOf (string name) => valueOf (values (), name);

@@ -54,7 +54,6 @@ namespace Android.Runtime {
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Jvm.ToHandle (Jvm.Invoke (jobject, jmethod, parms));
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (bool) Jvm.Invoke (jobject, jmethod, parms);
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (int) Jvm.Invoke (jobject, jmethod, parms);
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (long) Jvm.Invoke (jobject, jmethod, parms);
 
 		// The Java object of a managed subclass is an instance of the Java class itself, so a
 		// non-virtual call reaches the same body as a virtual one.

@@ -20,23 +20,18 @@ namespace java.lang {
 
 		public bool booleanValue () => value;
 		public static Boolean valueOf (bool value) => new Boolean (value);
-		public override bool Equals (object obj) => obj is Boolean other && other.value == value;
-		public override int GetHashCode () => value.GetHashCode ();
 		public override string ToString () => value ? "true" : "false";
 	}
 
 	public abstract class Enum {
 		readonly string enumName;
-		readonly int enumOrdinal;
 
-		protected Enum (string name, int ordinal)
+		protected Enum (string name)
 		{
 			enumName = name;
-			enumOrdinal = ordinal;
 		}
 
 		public string name () => enumName;
-		public int ordinal () => enumOrdinal;
 		public override string ToString () => enumName;
 
 		protected static T valueOf<T> (T[] values, string name) where T : Enum
@@ -62,8 +57,6 @@ namespace java.util {
 		// As in Java, the month counts from 0.
 		public void set (int year, int month, int day) => date = new DateTime (year, month + 1, day);
 
-		public override bool Equals (object obj) => obj is Calendar other && other.date == date;
-		public override int GetHashCode () => date.GetHashCode ();
 		public override string ToString () => date.ToString ("yyyy-MM-dd");
 	}
 }
@@ -270,10 +263,6 @@ namespace android.graphics {
 namespace android.webkit {
 
 	public class WebView : android.view.View {
-		string url;
-
-		public void loadUrl (string value) => url = value;
-		public string getUrl () => url;
 	}
 }
 
