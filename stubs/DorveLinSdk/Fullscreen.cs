@@ -166,8 +166,12 @@ namespace com.dorvelin.ads.fullscreen.client {
 		readonly DorveLinAdsListener publisherListener;
 		internal readonly string adUrl;
 
-		internal FullscreenData (JSONObject json, DorveLinAdsListener publisherListener)
-			: base (AdDorveLinClientListener.getClickUrl (AdDorveLinClientListener.links (json)), AdDorveLinClientListener.getImpressionUrl (AdDorveLinClientListener.links (json)),
+		internal FullscreenData (JSONObject json, DorveLinAdsListener publisherListener) : this (json, AdDorveLinClientListener.links (json), publisherListener)
+		{
+		}
+
+		FullscreenData (JSONObject json, JSONArray links, DorveLinAdsListener publisherListener)
+			: base (AdDorveLinClientListener.getClickUrl (links), AdDorveLinClientListener.getImpressionUrl (links),
 				AdDorveLinClientListener.getOpenInside (json), AdDorveLinClientListener.getAppOrSite (json), AdDorveLinClientListener.getFollowRedirect (json))
 		{
 			showSoundURL = json.optString ("showSoundURL", null);

@@ -32,10 +32,6 @@ namespace JaldeVel.Tests {
 			Environment.SetEnvironmentVariable ("DORVELIN_ADS", path);
 		}
 	}
-}
-
-namespace JaldeVel.Tests {
-	using System.IO;
 
 	static class Logcat {
 		/// <summary>
