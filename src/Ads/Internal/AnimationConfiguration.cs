@@ -134,13 +134,16 @@ namespace Com.Dorvelin.Ads.Internal {
 			if (id_addAnimation_Ljava_lang_String_ == IntPtr.Zero)
 				id_addAnimation_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addAnimation", "(Ljava/lang/String;)V");
 			// The argument is converted before the branch so both call paths share a single local
-			// reference, which is freed afterwards.
+			// reference, which is freed afterwards, even if the call throws.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (Handle, id_addAnimation_Ljava_lang_String_, new JValue (native_p0));
-			else
-				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_addAnimation_Ljava_lang_String_, new JValue (native_p0));
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addAnimation_Ljava_lang_String_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_addAnimation_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate cb_createClockwise;
