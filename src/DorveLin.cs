@@ -651,12 +651,10 @@ namespace Com.Dorvelin {
 			set {
 				if (id_setUserInterests_Ljava_util_List_ == IntPtr.Zero)
 					id_setUserInterests_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setUserInterests", "(Ljava/util/List;)V");
-				IntPtr local_value = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setUserInterests_Ljava_util_List_, new JValue (Java.Interop.JavaObjectExtensions.ToInteroperableCollection (((global::System.Collections.Generic.ICollection<string>) value)))); 
+					JNIEnv.CallVoidMethod  (Handle, id_setUserInterests_Ljava_util_List_, new JValue (Java.Interop.JavaObjectExtensions.ToInteroperableCollection (value)));
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_setUserInterests_Ljava_util_List_, new JValue (Java.Interop.JavaObjectExtensions.ToInteroperableCollection (((global::System.Collections.Generic.ICollection<string>) value))));   
-				JNIEnv.DeleteLocalRef (local_value);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_setUserInterests_Ljava_util_List_, new JValue (Java.Interop.JavaObjectExtensions.ToInteroperableCollection (value)));
 			}
 		}
 

@@ -498,14 +498,11 @@ namespace Com.Dorvelin.Android
 			set {
 				if (id_setUserInterests_Ljava_util_List_ == IntPtr.Zero)
 					id_setUserInterests_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setUserInterests", "(Ljava/util/List;)V");
-				// The managed list is converted to a Java list handle before the call, and that
-				// handle is released once the call has returned.
-				IntPtr native_value = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (value);
+				// The managed list is passed to Java as a Java list.
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_setUserInterests_Ljava_util_List_, new JValue (JavaObjectExtensions.ToInteroperableCollection<string> (value)));
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_setUserInterests_Ljava_util_List_, new JValue (JavaObjectExtensions.ToInteroperableCollection<string> (value)));
-				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 

@@ -32,7 +32,7 @@ namespace Com.Dorvelin.Ads.Internal {
 
 		public IAdInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			var __c = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			var __c = JNIEnv.GetObjectClass (Handle);
 			class_ref = JNIEnv.NewGlobalRef (__c);
 			JNIEnv.DeleteLocalRef (__c);
 		}

@@ -7,13 +7,13 @@ namespace Com.Dorvelin.Ads.Link {
 		
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dorvelin.ads.link']/class[@name='DorveLinLink']/field[@name='CLOSE_BUTTON_PADDING']"
 			[Register ("CLOSE_BUTTON_PADDING")]
-			public const int CloseButtonPadding = (int) 20;
+			public const int CloseButtonPadding = 20;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dorvelin.ads.link']/class[@name='DorveLinLink']/field[@name='CLOSE_BUTTON_SIZE_IN_DIP']"
 			[Register ("CLOSE_BUTTON_SIZE_IN_DIP")]
-			public const int CloseButtonSizeInDip = (int) 40;
+			public const int CloseButtonSizeInDip = 40;
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dorvelin.ads.link']/class[@name='DorveLinLink']/field[@name='SHOWING_TOO_SOON_MSG']"
 			[Register ("SHOWING_TOO_SOON_MSG")]
-			public const string ShowingTooSoonMsg = (string) "The ad is not completely loaded yet. As soon as it is loaded, it is going to be displayed autom" +
+			public const string ShowingTooSoonMsg = "The ad is not completely loaded yet. As soon as it is loaded, it is going to be displayed autom" +
 				"atically.";
 		}
 	}

@@ -243,15 +243,15 @@ namespace Com.Dorvelin.Ads.Popup {
 		public static class InterfaceConsts {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dorvelin.ads.popup']/class[@name='DorveLinPopup']/field[@name='CLOSE_BUTTON_PADDING']"
 			[global::Android.Runtime.RegisterAttribute ("CLOSE_BUTTON_PADDING")]
-			public const int CloseButtonPadding = (int) 20;
+			public const int CloseButtonPadding = 20;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dorvelin.ads.popup']/class[@name='DorveLinPopup']/field[@name='CLOSE_BUTTON_SIZE_IN_DIP']"
 			[global::Android.Runtime.RegisterAttribute ("CLOSE_BUTTON_SIZE_IN_DIP")]
-			public const int CloseButtonSizeInDip = (int) 40;
+			public const int CloseButtonSizeInDip = 40;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dorvelin.ads.popup']/class[@name='DorveLinPopup']/field[@name='SHOWING_TOO_SOON_MSG']"
 			[global::Android.Runtime.RegisterAttribute ("SHOWING_TOO_SOON_MSG")]
-			public const string ShowingTooSoonMsg = (string) "The ad is not completely loaded yet. As soon as it is loaded, it is going to be dis" +
+			public const string ShowingTooSoonMsg = "The ad is not completely loaded yet. As soon as it is loaded, it is going to be dis" +
 		"played automatically.";
 		}
 	}

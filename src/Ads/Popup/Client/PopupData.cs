@@ -11,9 +11,9 @@ namespace Com.Dorvelin.Ads.Popup.Client {
 	[global::Android.Runtime.RegisterAttribute("com/dorvelin/ads/popup/client/PopupData", DoNotGenerateAcw=true)]
 	public class PopupData : global::Com.Dorvelin.Client.AdData {
 		[global::Android.Runtime.RegisterAttribute("NO_MESSAGE")]
-		public const string NoMessage = (string) "No, thanks.";
+		public const string NoMessage = "No, thanks.";
 		[global::Android.Runtime.RegisterAttribute("YES_MESSAGE")]
-		public const string YesMessage = (string) "Yes, sure!";
+		public const string YesMessage = "Yes, sure!";
 		/// <summary>
 		/// Cached global class reference, filled on first use of class_ref and reused by every
 		/// later lookup.
