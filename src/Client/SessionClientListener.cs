@@ -11,8 +11,8 @@ namespace Com.Dorvelin.Client
 		/// Cached JNI class handle for the Java listener class; filled on first use of class_ref
 		/// and reused afterwards.
 		/// </summary>
-		internal new static IntPtr java_class_handle;
-		internal new static IntPtr class_ref {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/dorvelin/client/SessionClientListener", ref java_class_handle);
 			}

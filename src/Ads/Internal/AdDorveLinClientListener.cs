@@ -57,11 +57,10 @@ namespace Com.Dorvelin.Ads.Internal {
 		}
 		static IntPtr id_publisherListener;
 		/// <summary>
-		/// Hides the base class's handle so this type keeps its own cached jclass, separate from
-		/// the base's.
+		/// This type's own cached jclass, separate from that of any subclass.
 		/// </summary>
-		internal static new IntPtr java_class_handle;
-		internal static new IntPtr class_ref {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
 			get {
 				// FindClass fills java_class_handle on the first call and returns the cached
 				// handle after that.

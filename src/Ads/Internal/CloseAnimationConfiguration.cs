@@ -14,8 +14,8 @@ namespace Com.Dorvelin.Ads.Internal
 		/// <summary>
 		/// Cached global reference to the Java class, filled in on first access to class_ref.
 		/// </summary>
-		internal static IntPtr java_class_handle;
-		internal static IntPtr class_ref {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
 			get { return JNIEnv.FindClass ("com/dorvelin/ads/internal/CloseAnimationConfiguration", ref java_class_handle); }
 		}
 

@@ -22,7 +22,7 @@ namespace Com.Dorvelin.Ads.Banner.Client
         /// cached reference afterwards.
         /// </summary>
         internal static new IntPtr java_class_handle;
-        internal static IntPtr class_ref {
+        internal static new IntPtr class_ref {
             get {
                 return JNIEnv.FindClass ("com/dorvelin/ads/banner/client/BannerData", ref java_class_handle);
             }

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Dorvelin.Ads.Fullscreen.Client {
 	[global::Android.Runtime.RegisterAttribute ("com/dorvelin/ads/fullscreen/client/FullscreenClientListener", DoNotGenerateAcw=true)]
 	public class FullscreenClientListener : global::Com.Dorvelin.Ads.Internal.AdDorveLinClientListener {
-		internal static IntPtr java_class_handle;
+		internal static new IntPtr java_class_handle;
 		/// <summary>
 		/// Declared new to hide the base class's class_ref, so this type's threshold and method
 		/// lookups use FullscreenClientListener rather than its parent.

@@ -9,8 +9,8 @@ namespace Com.Dorvelin.Ads.Fullscreen.Internal
 		/// <summary>
 		/// The class reference is looked up once and cached here.
 		/// </summary>
-		internal new static IntPtr java_class_handle;
-		internal new static IntPtr class_ref {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/dorvelin/ads/fullscreen/internal/FullscreenStatic", ref java_class_handle);
 			}

@@ -11,7 +11,7 @@ namespace Com.Dorvelin.Ads.Link.Client
 		/// field so each binding keeps its own class.
 		/// </summary>
 		internal new static IntPtr java_class_handle;
-		internal static IntPtr class_ref {
+		internal new static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/dorvelin/ads/link/client/LinkClientListener", ref java_class_handle);
 			}

@@ -10,7 +10,7 @@ namespace Com.Dorvelin.Ads.Link.Client
 		/// Separate cached class handle for LinkData, hiding the one inherited from AdData.
 		/// </summary>
 		internal new static IntPtr java_class_handle;
-		internal static IntPtr class_ref {
+		internal new static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/dorvelin/ads/link/client/LinkData", ref java_class_handle);
 			}

@@ -10,7 +10,7 @@ namespace Com.Dorvelin.Ads.Popup.Client
 		/// Own cached class handle, hiding the inherited one.
 		/// </summary>
 		internal new static IntPtr java_class_handle;
-		internal static IntPtr class_ref {
+		internal new static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/dorvelin/ads/popup/client/PopupClientListener", ref java_class_handle);
 			}
@@ -59,10 +59,10 @@ namespace Com.Dorvelin.Ads.Popup.Client
 		static IntPtr id_createData_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvelin.ads.popup.client']/class[@name='PopupClientListener']/method[@name='createData' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("createData", "(Ljava/lang/String;)Lcom/dorvelin/ads/popup/client/PopupData;", "")]
-		public new static unsafe global::Com.Dorvelin.Ads.Popup.Client.PopupData CreateData (string p0)
+		public static unsafe global::Com.Dorvelin.Ads.Popup.Client.PopupData CreateData (string p0)
 		{
-			// "new" hides the inherited CreateData; this static Java factory returns PopupData,
-			// and the wrapper takes over the returned local reference.
+			// This static Java factory returns PopupData, and the wrapper takes over the returned
+			// local reference.
 			if (id_createData_Ljava_lang_String_ == IntPtr.Zero)
 				id_createData_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "createData", "(Ljava/lang/String;)Lcom/dorvelin/ads/popup/client/PopupData;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);

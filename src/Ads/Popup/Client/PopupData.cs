@@ -18,8 +18,8 @@ namespace Com.Dorvelin.Ads.Popup.Client {
 		/// Cached global class reference, filled on first use of class_ref and reused by every
 		/// later lookup.
 		/// </summary>
-		internal static IntPtr java_class_handle;
-		internal static IntPtr class_ref {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/dorvelin/ads/popup/client/PopupData", ref java_class_handle);
 			}
