@@ -39,7 +39,7 @@ namespace JaldeVel.Tests {
 		[Fact]
 		public void HideAndReleaseChangeWhatTheActivityHolds ()
 		{
-			var banner = session.ShowBanner (activity, 1, 0, 0, 320, 50, "home", events);
+			var banner = session.ShowBanner (activity, 1, 0, 0, DorveLinBanner.DefaultWidthInDip, DorveLinBanner.DefaultHeightInDip, "home", events);
 
 			session.HideBanner (activity);
 			Assert.True (banner.IsAttachedToWindow);
@@ -52,7 +52,7 @@ namespace JaldeVel.Tests {
 		[Fact]
 		public void APreloadedBannerWaitsHiddenForShowLoadedBanner ()
 		{
-			var banner = session.PreloadBanner (activity, 0, 0, 0, 320, 50, "home", events);
+			var banner = session.PreloadBanner (activity, 0, 0, 0, DorveLinBanner.DefaultWidthInDip, DorveLinBanner.DefaultHeightInDip, "home", events);
 			Assert.Equal (ViewStates.Gone, banner.Visibility);
 			Assert.Equal (new [] { "received" }, events.Heard);
 
@@ -68,7 +68,7 @@ namespace JaldeVel.Tests {
 		[Fact]
 		public void ShowLoadedBannerAfterAPreloadThatFailedShowsNoBanner ()
 		{
-			var banner = session.PreloadBanner (activity, 0, 0, 0, 320, 50, "missing", events);
+			var banner = session.PreloadBanner (activity, 0, 0, 0, DorveLinBanner.DefaultWidthInDip, DorveLinBanner.DefaultHeightInDip, "missing", events);
 
 			session.ShowLoadedBanner ();
 			Assert.Equal (ViewStates.Gone, banner.Visibility);

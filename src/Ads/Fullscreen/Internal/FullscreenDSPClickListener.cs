@@ -67,7 +67,6 @@ namespace Com.Dorvelin.Ads.Fullscreen.Internal
 					JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_dorvelin_ads_fullscreen_FullscreenActivity_, new JValue (p0));
 		}
-#pragma warning restore 0169
 		/// <summary>
 		/// Holds the delegate so it is not garbage collected while Java can still call through it.
 		/// </summary>

@@ -64,7 +64,6 @@ namespace Com.Dorvelin.Ads.Fullscreen.Internal
 					JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_app_Activity_Lcom_dorvelin_ads_fullscreen_client_FullscreenData_Lcom_dorvelin_ads_fullscreen_internal_FullscreenClickListener_ZI, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (p4));
 		}
-#pragma warning restore 0169
 		/// <summary>
 		/// A static field keeps the JNI delegate alive for as long as Java may call update.
 		/// </summary>
