@@ -37,7 +37,7 @@ namespace com.dorvelin.ads.banner {
 			activity.addContentView (this);
 		}
 
-		public void load () => load ("default");
+		public void load () => load (DorveLin.DEFAULT_PLACEMENT);
 		public void load (string placement) => flow.load (DorveLinClient.getInstance ().fetchBanner, placement, new BannerClientListener (this, flow.listener));
 
 		public void hide ()

@@ -60,7 +60,7 @@ namespace com.dorvelin {
 	/// </summary>
 	public class DorveLin {
 		internal const string TAG = "DorveLin";
-		const string DEFAULT_PLACEMENT = "default";
+		internal const string DEFAULT_PLACEMENT = "default";
 
 		static DorveLin current;
 

@@ -27,7 +27,7 @@ namespace com.dorvelin.ads.fullscreen {
 			flow = new AdFlow (activity, listener);
 		}
 
-		public void load () => load ("default");
+		public void load () => load (DorveLin.DEFAULT_PLACEMENT);
 		public void load (string placement) => flow.load (DorveLinClient.getInstance ().fetchFullscreen, placement, new FullscreenClientListener (this, flow.listener));
 
 		public void updateWithData (AdData data)

@@ -18,7 +18,7 @@ namespace com.dorvelin.ads.link {
 			flow = new AdFlow (activity, listener);
 		}
 
-		public void load () => load ("default");
+		public void load () => load (DorveLin.DEFAULT_PLACEMENT);
 		public void load (string placement) => flow.load (DorveLinClient.getInstance ().fetchAdLink, placement, new LinkClientListener (this, flow.listener));
 
 		/// <summary>
